@@ -187,6 +187,7 @@ namespace TextileMillProject
                     dgvRasxod.Columns["IsActive"].Visible = false;
                     dgvRasxod.Columns["Остаток"].DisplayIndex = 7;
                     dgvRasxod.Columns["Остаток"].ReadOnly = true;
+                    InitAksessuar();
                     break;
                 case "RasZapchasti":
                     dvRasxod.Table = ds.RasZapchasti;
@@ -207,6 +208,7 @@ namespace TextileMillProject
                     dgvRasxod.Columns["IsActive"].Visible = false;
                     dgvRasxod.Columns["Остаток"].DisplayIndex = 7;
                     dgvRasxod.Columns["Остаток"].ReadOnly = true;
+                    InitZapchasti();
                     break;
             }
             dgvMain.ReadOnly = true;

@@ -142,7 +142,8 @@ namespace TextileMillProject.DopClasses
                         // Column 1 is the key whose change starts a new colour band.
                         paintRow.ChangeColor(1);
                     }
-                    if ((dgv.DataMember.Contains("Pr") && dgv.DataMember != "PrKroy") || dgv.DataMember == "GotIzdeliya")
+                    // The grid's new-row line has no values yet, so it has no remainder to mark.
+                    if (((dgv.DataMember.Contains("Pr") && dgv.DataMember != "PrKroy") || dgv.DataMember == "GotIzdeliya") && !dgvRow.IsNewRow)
                         paintRow.SetColorForProizvodstvo(dgvRow);
                 }
             }

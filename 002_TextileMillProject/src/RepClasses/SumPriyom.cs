@@ -93,6 +93,7 @@ namespace TextileMillProject.RepClasses
                  queryPartiya =queryPartiya==""?"NumPartiya=" + dr["NumPartiya"] + " and IDModel=" + dr["IDModel"]:queryPartiya;
                 DataRow newDr = resTbl.NewRow();
                 newDr["Партия"] = dr["NumPartiya"];
+                newDr["Модель"] = dr["IDModel"];
                 // Rows with no date are shown as "N/A" instead of causing a failure.
                 newDr["Дата"] = dr["Дата"]!=DBNull.Value? ((DateTime)dr["Дата"]).ToShortDateString():"N/A";
                 foreach (string tb in tableName)                    
