@@ -217,7 +217,7 @@ CREATE TABLE [Приход полотна] (
     [КГ] float,
     [Граммаж] bigint,
     [IDTipPolotna] int,
-    [Откр - Закр] bit,
+    [Откр - закр] bit,
     [IDColor] int,
     [Ширина полотна] float,
     [Топ] int,

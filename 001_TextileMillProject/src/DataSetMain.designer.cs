@@ -3605,7 +3605,7 @@ namespace TextileMillProject {
                 this.columnКГ = base.Columns["КГ"];
                 this.columnГраммаж = base.Columns["Граммаж"];
                 this.columnIDTipPolotna = base.Columns["IDTipPolotna"];
-                this.column_Откр___Закр = base.Columns["Откр - Закр"];
+                this.column_Откр___Закр = base.Columns["Откр - закр"];
                 this.columnIDColor = base.Columns["IDColor"];
                 this.columnШирина_полотна = base.Columns["Ширина полотна"];
                 this.columnТоп = base.Columns["Топ"];
@@ -3634,7 +3634,8 @@ namespace TextileMillProject {
                 base.Columns.Add(this.columnГраммаж);
                 this.columnIDTipPolotna = new global::System.Data.DataColumn("IDTipPolotna", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDTipPolotna);
-                this.column_Откр___Закр = new global::System.Data.DataColumn("Откр - Закр", typeof(bool), null, global::System.Data.MappingType.Element);
+                // Spelled as StyleFormControls looks it up: Mono finds grid columns by exact name.
+                this.column_Откр___Закр = new global::System.Data.DataColumn("Откр - закр", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column_Откр___Закр);
                 this.columnIDColor = new global::System.Data.DataColumn("IDColor", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIDColor);
