@@ -2180,6 +2180,8 @@ namespace TextileMillProject {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnIDGladilnaya}, true));
                 this.columnIDGladilnaya.AutoIncrement = true;
+                this.columnIDGladilnaya.AutoIncrementSeed = -1;
+                this.columnIDGladilnaya.AutoIncrementStep = -1;
                 this.columnIDGladilnaya.AllowDBNull = false;
                 this.columnIDGladilnaya.ReadOnly = true;
                 this.columnIDGladilnaya.Unique = true;
@@ -3087,6 +3089,8 @@ namespace TextileMillProject {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnIDZakazchik}, true));
                 this.columnIDZakazchik.AutoIncrement = true;
+                this.columnIDZakazchik.AutoIncrementSeed = -1;
+                this.columnIDZakazchik.AutoIncrementStep = -1;
                 this.columnIDZakazchik.AllowDBNull = false;
                 this.columnIDZakazchik.ReadOnly = true;
                 this.columnIDZakazchik.Unique = true;
@@ -3368,6 +3372,8 @@ namespace TextileMillProject {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnIDZakaz}, true));
                 this.columnIDZakaz.AutoIncrement = true;
+                this.columnIDZakaz.AutoIncrementSeed = -1;
+                this.columnIDZakaz.AutoIncrementStep = -1;
                 this.columnIDZakaz.AllowDBNull = false;
                 this.columnIDZakaz.ReadOnly = true;
                 this.columnIDZakaz.Unique = true;
@@ -3656,6 +3662,8 @@ namespace TextileMillProject {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnIDNumPartiya}, true));
                 this.columnIDNumPartiya.AutoIncrement = true;
+                this.columnIDNumPartiya.AutoIncrementSeed = -1;
+                this.columnIDNumPartiya.AutoIncrementStep = -1;
                 this.columnIDNumPartiya.AllowDBNull = false;
                 this.columnIDNumPartiya.ReadOnly = true;
                 this.columnIDNumPartiya.Unique = true;
@@ -4086,6 +4094,8 @@ namespace TextileMillProject {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnIDKroy}, true));
                 this.columnIDKroy.AutoIncrement = true;
+                this.columnIDKroy.AutoIncrementSeed = -1;
+                this.columnIDKroy.AutoIncrementStep = -1;
                 this.columnIDKroy.AllowDBNull = false;
                 this.columnIDKroy.ReadOnly = true;
                 this.columnIDKroy.Unique = true;
@@ -4248,6 +4258,8 @@ namespace TextileMillProject {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnIDZapchasti}, true));
                 this.columnIDZapchasti.AutoIncrement = true;
+                this.columnIDZapchasti.AutoIncrementSeed = -1;
+                this.columnIDZapchasti.AutoIncrementStep = -1;
                 this.columnIDZapchasti.AllowDBNull = false;
                 this.columnIDZapchasti.ReadOnly = true;
                 this.columnIDZapchasti.Unique = true;
@@ -4409,6 +4421,8 @@ namespace TextileMillProject {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnIDAksessuar}, true));
                 this.columnIDAksessuar.AutoIncrement = true;
+                this.columnIDAksessuar.AutoIncrementSeed = -1;
+                this.columnIDAksessuar.AutoIncrementStep = -1;
                 this.columnIDAksessuar.AllowDBNull = false;
                 this.columnIDAksessuar.ReadOnly = true;
                 this.columnIDAksessuar.Unique = true;

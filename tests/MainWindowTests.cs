@@ -1,0 +1,130 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using TextileMillProject.DopClasses;
+using Xunit;
+using static TextileMillProject.Tests.TestHelpers;
+
+namespace TextileMillProject.Tests
+{
+    [Collection("database")]
+    public class MainWindowTests
+    {
+        static FormMain Open()
+        {
+            var form = new FormMain();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static DataGridView Grid(FormMain form) { return Field<DataGridView>(form, "dgvMain"); }
+
+        static void Edited(FormMain form, int row, string column)
+        {
+            DataGridView grid = Grid(form);
+            Call(form, "dgvMain_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+            form.BindingContext[grid.DataSource, grid.DataMember].EndCurrentEdit();
+        }
+
+        [Fact]
+        public void EverySectionSwitchesAndEachTableOpensStyled()
+        {
+            var form = Open();
+            var tables = new[] {
+                new[] { "btnSklad", "btnPolotnoP:Приход полотна", "btnAksP:Aksessuar", "btnZapchastiP:Запчасти", "btnGotovIzdeliya:GotIzdeliya" },
+                new[] { "btnProizvodtstvo", "btnSortirovka:PrSortirovka", "btnShveya:PrShveya", "btnChistka:PrChistka", "btnGladilnaya:PrGladilnaya", "btnUpakovka:PrUpakovka" },
+                new[] { "btnZakaz", "btnZakazchik:Заказчик", "btnZakaziPriyom:ЗаказыПриём" } };
+            foreach (var section in tables)
+            {
+                Find<Button>(form, section[0]).PerformClick();
+                foreach (var table in section.Skip(1).Select(t => t.Split(':')))
+                {
+                    Find<Button>(form, table[0]).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(table[1], Grid(form).DataMember);
+                    Assert.Equal("№", Grid(form).Columns[0].HeaderText);
+                }
+            }
+            Assert.True(Find<Panel>(form, "panelZakaz").Visible);
+            Assert.False(Find<Panel>(form, "panelSklad").Visible);
+            form.Close();
+        }
+
+        static DataGridViewRow RowOf(FormMain form, string column, int value)
+        {
+            return Grid(form).Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[column].Value, value));
+        }
+
+        [Fact]
+        public void AnEditRecomputesTheDependentCells()
+        {
+            Sql("INSERT INTO [Приход полотна] (NumPartiyaVneshniy) VALUES (4403)");
+            var form = Open();
+            DataGridViewRow row;
+            Find<Button>(form, "btnPolotnoP").PerformClick();
+            row = RowOf(form, "NumPartiyaVneshniy", 4403);
+            row.Cells["Цена"].Value = 2.5;
+            row.Cells["КГ"].Value = 40.0;
+            Edited(form, row.Index, "КГ");
+            Assert.Equal(100.0, row.Cells["Сумма"].Value);
+
+            form.Close();
+        }
+
+        [Fact]
+        public void ThePickerFillsNameAndIdAndSavePersists()
+        {
+            int id = Convert.ToInt32(Sql("INSERT INTO Заказчик (Фамилия, Имя) VALUES ('Сидоров', 'Олег'); SELECT SCOPE_IDENTITY()"));
+            Sql("INSERT INTO [Приход полотна] (NumPartiyaVneshniy, КГ) VALUES (4401, 10)");
+            var form = Open();
+            DataGridView grid = Grid(form);
+            Find<Button>(form, "btnPolotnoP").PerformClick();
+            DataGridViewRow row = RowOf(form, "NumPartiyaVneshniy", 4401);
+            grid.CurrentCell = row.Cells["ZakazchikN"];
+
+            SqlServerFixture.WithDialogs(() => Call(form, "PickName", row.Cells["ZakazchikN"]), dialog =>
+            {
+                var list = Find<ListBox>(dialog, "lbxControl");
+                list.SelectedIndex = list.FindStringExact("Сидоров Олег");
+                Find<Button>(dialog, "btnOK").PerformClick();
+            });
+            Assert.Equal(id, row.Cells["IDZakazchik"].Value);
+            Assert.Equal("Сидоров Олег", row.Cells["ZakazchikN"].FormattedValue);
+
+            Find<Button>(form, "btnSave").PerformClick();
+            form.Close();
+            Assert.Equal((long)id, Convert.ToInt64(Sql("SELECT IDZakazchik FROM [Приход полотна] WHERE NumPartiyaVneshniy = 4401")));
+        }
+
+        [Fact]
+        public void ACancelledPickChangesNothing()
+        {
+            Sql("INSERT INTO [Приход полотна] (NumPartiyaVneshniy, IDZakazchik) VALUES (4402, 1)");
+            var form = Open();
+            DataGridView grid = Grid(form);
+            Find<Button>(form, "btnPolotnoP").PerformClick();
+            DataGridViewRow row = RowOf(form, "NumPartiyaVneshniy", 4402);
+            grid.CurrentCell = row.Cells["ZakazchikN"];
+            SqlServerFixture.WithDialogs(() => Call(form, "PickName", row.Cells["ZakazchikN"]), dialog => Find<Button>(dialog, "btnCancel").PerformClick());
+            Assert.Equal(1, row.Cells["IDZakazchik"].Value);
+            form.Close();
+        }
+
+        [Fact]
+        public void ASavedReferenceListRefreshesItsPickerView()
+        {
+            var form = Open();
+            DataGridView grid = Grid(form);
+            Find<Button>(form, "btnDopForms").PerformClick();
+            Find<Button>(form, "btnColors").PerformClick();
+            var colors = (DataTable)((DataSet)grid.DataSource).Tables["Colors"];
+            colors.Rows.Add(null, "Бирюзовый");
+            Find<Button>(form, "btnSave").PerformClick();
+            var views = Field<DataSetViews>(form, "dsViews");
+            Assert.Contains(views.ColorsV.Rows.Cast<DataRow>(), r => (string)r["Наименование"] == "Бирюзовый");
+            form.Close();
+        }
+    }
+}
