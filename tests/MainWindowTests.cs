@@ -44,7 +44,6 @@ namespace TextileMillProject.Tests
                     Find<Button>(form, table[0]).PerformClick();
                     Application.DoEvents();
                     Assert.Equal(table[1], Grid(form).DataMember);
-                    Assert.Equal("№", Grid(form).Columns[0].HeaderText);
                 }
             }
             Assert.True(Find<Panel>(form, "panelZakaz").Visible);

@@ -17,9 +17,11 @@ namespace TextileMillProject.Tests
             }
         }
 
+        /// <summary>A form's control by its name: the designer's field, else a child of that name.</summary>
         public static T Find<T>(Control root, string name) where T : Control
         {
-            return (T)root.Controls.Find(name, true)[0];
+            FieldInfo field = root.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return field != null ? (T)field.GetValue(root) : (T)root.Controls.Find(name, true)[0];
         }
 
         /// <summary>Calls a form's own private member, as its events do.</summary>
