@@ -34,7 +34,7 @@ namespace TextileMillProject.Tests
             var form = Open();
             var tables = new[] {
                 new[] { "btnSklad", "btnPolotnoP:Приход полотна", "btnAksP:Aksessuar", "btnZapchastiP:Запчасти", "btnGotovIzdeliya:GotIzdeliya" },
-                new[] { "btnProizvodtstvo", "btnSortirovka:PrSortirovka", "btnShveya:PrShveya", "btnChistka:PrChistka", "btnGladilnaya:PrGladilnaya", "btnUpakovka:PrUpakovka" },
+                new[] { "btnProizvodtstvo", "btnKroy:PrKroy", "btnSortirovka:PrSortirovka", "btnShveya:PrShveya", "btnChistka:PrChistka", "btnGladilnaya:PrGladilnaya", "btnUpakovka:PrUpakovka" },
                 new[] { "btnZakaz", "btnZakazchik:Заказчик", "btnZakaziPriyom:ЗаказыПриём" } };
             foreach (var section in tables)
             {
@@ -44,6 +44,7 @@ namespace TextileMillProject.Tests
                     Find<Button>(form, table[0]).PerformClick();
                     Application.DoEvents();
                     Assert.Equal(table[1], Grid(form).DataMember);
+                    Assert.Equal("№", Grid(form).Columns[0].HeaderText);
                 }
             }
             Assert.True(Find<Panel>(form, "panelZakaz").Visible);
@@ -60,8 +61,26 @@ namespace TextileMillProject.Tests
         public void AnEditRecomputesTheDependentCells()
         {
             Sql("INSERT INTO [Приход полотна] (NumPartiyaVneshniy) VALUES (4403)");
+            Sql("INSERT INTO PrKroy (NumPartiya) VALUES (901)");
+            Sql("INSERT INTO PrSortirovka (NumPartiya) VALUES (902)");
             var form = Open();
-            DataGridViewRow row;
+            Find<Button>(form, "btnProizvodtstvo").PerformClick();
+            Find<Button>(form, "btnKroy").PerformClick();
+            DataGridViewRow row = RowOf(form, "NumPartiya", 901);
+            foreach (var size in new[] { "S:10", "M:20", "L:15", "XL:5", "XXL:0" }.Select(s => s.Split(':')))
+                row.Cells[size[0]].Value = int.Parse(size[1]);
+            Edited(form, row.Index, "XXL");
+            Assert.Equal(50, row.Cells["Количество"].Value);
+
+            Find<Button>(form, "btnSortirovka").PerformClick();
+            row = RowOf(form, "NumPartiya", 902);
+            row.Cells["IISort"].Value = 10;
+            row.Cells["Brak"].Value = 5;
+            row.Cells["Priyom"].Value = 100;
+            Edited(form, row.Index, "Priyom");
+            Assert.Equal(85, row.Cells["ISort"].Value);
+
+            Find<Button>(form, "btnSklad").PerformClick();
             Find<Button>(form, "btnPolotnoP").PerformClick();
             row = RowOf(form, "NumPartiyaVneshniy", 4403);
             row.Cells["Цена"].Value = 2.5;

@@ -54,7 +54,11 @@ namespace TextileMillProject
         private void btnTable_Click(object sender, EventArgs e)
         {
             ShowSource(dsMain);
+            // Mono's grid sizes a column by its cells before the new-row line has a cell for it,
+            // so that line is left out while the table is laid out.
+            dgvMain.AllowUserToAddRows = false;
             styleControls.DGV_ToDataSource(dgvMain, (StyleFormControls.TablesEnum)(sender as Button).Tag);
+            dgvMain.AllowUserToAddRows = true;
             new PaintingTh(dgvMain);
         }
 
@@ -172,6 +176,9 @@ namespace TextileMillProject
             if (dgvMain.DataSource != dsMain)
                 return;
             DataGridViewRow row = dgvMain.Rows[e.RowIndex];
+            // Mono's bound cells report object as their value type; the calculation and the
+            // colouring read the edited cell's type, which is its column's.
+            row.Cells[e.ColumnIndex].ValueType = dgvMain.Columns[e.ColumnIndex].ValueType;
             new GroupingAndCalculateRows(dgvMain).TakeColumns(dsMain.Tables[dgvMain.DataMember], row, dgvMain.Columns[e.ColumnIndex].Name);
             PaintColorRows.SetColorCell(row);
         }
