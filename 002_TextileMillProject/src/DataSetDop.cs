@@ -42,7 +42,7 @@ namespace TextileMillProject
 
     /// <summary>
     /// Lays out a plain table: its name, then column names and types in pairs. The first column is
-    /// the primary key; autoIncrement makes it a key the database assigns, counting down from -1
+    /// the primary key; autoIncrement makes it a read-only key the database assigns, counting down from -1
     /// until then so that it never meets a key the database gave.
     /// </summary>
     static class KeyedTable
@@ -53,7 +53,7 @@ namespace TextileMillProject
             for (int i = 0; i < columns.Length; i += 2)
                 table.Columns.Add((string)columns[i], (Type)columns[i + 1]);
             table.PrimaryKey = new[] { table.Columns[0] };
-            table.Columns[0].AutoIncrement = autoIncrement;
+            table.Columns[0].AutoIncrement = table.Columns[0].ReadOnly = autoIncrement;
             table.Columns[0].AutoIncrementSeed = -1;
             table.Columns[0].AutoIncrementStep = -1;
             return table;

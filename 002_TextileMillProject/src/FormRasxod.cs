@@ -162,6 +162,7 @@ namespace TextileMillProject
                 case "RasPolotna":
                     dvRasxod.Table = ds.RasPolotna;
                     dvMain.Table = ds.Tables["rasView_Polotno"];
+                    Rebind();
                     dgvMain.Columns["IDZakazchik"].Visible = false;
                     dgvMain.Columns["IDModel"].Visible = false;
                     dgvMain.Columns["IDNumPartiya"].HeaderText = "№ партии";
@@ -177,6 +178,7 @@ namespace TextileMillProject
                 case "RasAksessuari":
                     dvRasxod.Table = ds.RasAksessuari;
                     dvMain.Table = ds.Tables["rasView_Aksessuari"];
+                    Rebind();
                     dgvRasxod.Columns["IDRasxodAksessuari"].HeaderText = "№";
                     dgvRasxod.Columns["IDRasxodAksessuari"].Width = 30;
                     dgvRasxod.Columns["NumPartiyaPr"].HeaderText = "Партия";
@@ -194,6 +196,7 @@ namespace TextileMillProject
                     // Spare parts are listed straight from dsMain's "Запчасти" table rather than a
                     // view; dgvMain_CellEnter matches on that table name.
                     dvMain.Table = dsMain.Tables["Запчасти"];
+                    Rebind();
                     dgvMain.Columns["IDZapchasti"].HeaderText = "№ партии";
                     dgvMain.Columns["Цена"].Visible = false;
                     dgvMain.Columns["Размер"].Visible = false;
@@ -212,6 +215,16 @@ namespace TextileMillProject
                     break;
             }
             dgvMain.ReadOnly = true;
+        }
+        /// <summary>
+        /// Mono's grids make their columns when the data source is set, not when a view's table
+        /// changes, so both grids are bound again after a switch.
+        /// </summary>
+        private void Rebind()
+        {
+            dgvMain.DataSource = dgvRasxod.DataSource = null;
+            dgvMain.DataSource = dvMain;
+            dgvRasxod.DataSource = dvRasxod;
         }
         /// <summary>
         /// Makes a value literal inside a quoted DataView LIKE pattern. Wildcards and brackets are
@@ -273,6 +286,14 @@ namespace TextileMillProject
                 s = "Наименование like '%" + EscapeLikeValue(lbxNaimZap.SelectedValue) + "%'";
             }
             dvMain.RowFilter = s;
+        }
+        /// <summary>
+        /// Mono's grids make their columns again when the form is first shown, so the shown
+        /// tab is laid out once more then.
+        /// </summary>
+        private void FormRasxod_Shown(object sender, EventArgs e)
+        {
+            SelectionTab(tabControl1.SelectedTab.Name);
         }
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -922,6 +943,7 @@ namespace TextileMillProject
             this.Text = "Расходы";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormRasxod_FormClosing);
+            this.Shown += new System.EventHandler(this.FormRasxod_Shown);
             this.tabControl1.ResumeLayout(false);
             this.RasPolotna.ResumeLayout(false);
             this.RasPolotna.PerformLayout();
