@@ -35,21 +35,25 @@ namespace TextileMillProject.Tests
 
         /// <summary>
         /// A new expense row of the shown tab, started as the dialog's TableNewRow handler fills
-        /// it (batch and workshop), with its amount. It goes in through the table, not the grid's
-        /// new-row line: Mono's grid makes two rows of one there.
+        /// it (batch and workshop), then its amount typed into column of the grid. The row goes
+        /// in through the table, not the grid's new-row line: Mono's grid makes two rows of one
+        /// there, and shows a row added to the table once the dialog binds its grids again.
         /// </summary>
-        static DataRow AddExpense(FormRasxod form, string column, object amount)
+        static DataGridViewRow AddExpense(FormRasxod form, string column, object amount)
         {
-            DataTable table = ((DataView)Find<DataGridView>(form, "dgvRasxod").DataSource).Table;
+            var right = Find<DataGridView>(form, "dgvRasxod");
+            DataTable table = ((DataView)right.DataSource).Table;
             DataRow added = table.NewRow();
             added["Дата"] = DateTime.Today;
-            added[column] = amount;
             table.Rows.Add(added);
-            return added;
+            Call(form, "Rebind");
+            DataGridViewRow row = right.Rows.Cast<DataGridViewRow>().First(r => !r.IsNewRow && ((DataRowView)r.DataBoundItem).Row == added);
+            row.Cells[column].Value = amount;
+            return row;
         }
 
         [Fact]
-        public void OkSavesTheExpensesAndAddsTheCuttingRow()
+        public void OkSavesTheExpensesWithTheirBalanceAndAddsTheCuttingRow()
         {
             int batch = Convert.ToInt32(Sql("INSERT INTO [Приход полотна] (NumPartiyaVneshniy, КГ, IDZakazchik, IDModel, IDColor, IDSortPolotna) VALUES (5501, 100, 3, 4, 5, 6); SELECT SCOPE_IDENTITY()"));
             int accessory = Convert.ToInt32(Sql("INSERT INTO Aksessuar (Наименование, Количество) VALUES ('Кнопки', 500); SELECT SCOPE_IDENTITY()"));
@@ -57,15 +61,15 @@ namespace TextileMillProject.Tests
             {
                 Assert.Equal(6, Field<DataSetRasxod>(form, "ds").Proizvodstvo.Rows.Count);
                 EnterBatch(form, "IDNumPartiya", batch);
-                Assert.Equal(batch, AddExpense(form, "КГ", 30.0)["IDPrixodPolotna"]);
+                Assert.Equal(70.0, AddExpense(form, "КГ", 30.0).Cells["Остаток"].Value);
                 Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 EnterBatch(form, "№ Партии", accessory);
-                Assert.Equal(accessory, AddExpense(form, "Единица", 20.0)["IDAksessuar"]);
+                Assert.Equal(480.0, AddExpense(form, "Единица", 20.0).Cells["Остаток"].Value);
                 Find<Button>(form, "btnOK").PerformClick();
             });
 
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM RasPolotna WHERE IDPrixodPolotna = " + batch + " AND КГ = 30")));
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM RasAksessuari WHERE IDAksessuar = " + accessory + " AND Единица = 20 AND IDProizvodstvo = 1")));
+            Assert.Equal(70.0, Convert.ToDouble(Sql("SELECT Остаток FROM RasPolotna WHERE IDPrixodPolotna = " + batch + " AND КГ = 30")));
+            Assert.Equal(480.0, Convert.ToDouble(Sql("SELECT Остаток FROM RasAksessuari WHERE IDAksessuar = " + accessory + " AND Единица = 20 AND IDProizvodstvo = 1")));
             object expense = Sql("SELECT IDRasxodPolotna FROM RasPolotna WHERE IDPrixodPolotna = " + batch);
             object model = null;
             for (int i = 0; i < 50 && model == null; i++, Thread.Sleep(100))

@@ -21,12 +21,10 @@ namespace TextileMillProject
     /// </summary>
     class TextBoxNColumn : DataGridViewTextBoxColumn
     {
-        ListBox lbx;
-
-        /// <param name="lbxData">The list box current when the column is made; may be null.</param>
+        /// <param name="lbxData">The list box current when the column is made; may be null, and
+        /// the names do not come from it.</param>
         public TextBoxNColumn(ListBox lbxData)
         {
-            lbx = lbxData;
             SortMode = DataGridViewColumnSortMode.NotSortable;
         }
     }
