@@ -25,7 +25,6 @@ namespace TextileMillProject.Tests
         {
             DataGridView grid = Grid(form);
             Call(form, "dgvMain_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
-            form.BindingContext[grid.DataSource, grid.DataMember].EndCurrentEdit();
         }
 
         [Fact]
@@ -57,6 +56,12 @@ namespace TextileMillProject.Tests
             return Grid(form).Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[column].Value, value));
         }
 
+        /// <summary>A cell's value as its row holds it once the edit is ended, not as proposed.</summary>
+        static object Stored(DataGridViewRow row, string column)
+        {
+            return ((DataRowView)row.DataBoundItem).Row[column, DataRowVersion.Current];
+        }
+
         [Fact]
         public void AnEditRecomputesTheDependentCells()
         {
@@ -70,7 +75,7 @@ namespace TextileMillProject.Tests
             foreach (var size in new[] { "S:10", "M:20", "L:15", "XL:5", "XXL:0" }.Select(s => s.Split(':')))
                 row.Cells[size[0]].Value = int.Parse(size[1]);
             Edited(form, row.Index, "XXL");
-            Assert.Equal(50, row.Cells["Количество"].Value);
+            Assert.Equal(50, Stored(row, "Количество"));
 
             Find<Button>(form, "btnSortirovka").PerformClick();
             row = RowOf(form, "NumPartiya", 902);
@@ -78,7 +83,7 @@ namespace TextileMillProject.Tests
             row.Cells["Brak"].Value = 5;
             row.Cells["Priyom"].Value = 100;
             Edited(form, row.Index, "Priyom");
-            Assert.Equal(85, row.Cells["ISort"].Value);
+            Assert.Equal(85, Stored(row, "ISort"));
 
             Find<Button>(form, "btnSklad").PerformClick();
             Find<Button>(form, "btnPolotnoP").PerformClick();
@@ -86,7 +91,7 @@ namespace TextileMillProject.Tests
             row.Cells["Цена"].Value = 2.5;
             row.Cells["КГ"].Value = 40.0;
             Edited(form, row.Index, "КГ");
-            Assert.Equal(100.0, row.Cells["Сумма"].Value);
+            Assert.Equal(100.0, Stored(row, "Сумма"));
 
             form.Close();
         }

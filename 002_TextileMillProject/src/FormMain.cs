@@ -181,6 +181,9 @@ namespace TextileMillProject
             row.Cells[e.ColumnIndex].ValueType = dgvMain.Columns[e.ColumnIndex].ValueType;
             new GroupingAndCalculateRows(dgvMain).TakeColumns(dsMain.Tables[dgvMain.DataMember], row, dgvMain.Columns[e.ColumnIndex].Name);
             PaintColorRows.SetColorCell(row);
+            // The recalculation leaves the row's edit open, and Mono's grid cancels an open edit
+            // when Enter moves on into the new-row line.
+            BindingContext[dgvMain.DataSource, dgvMain.DataMember].EndCurrentEdit();
         }
 
         private void btnReport_Click(object sender, EventArgs e)
