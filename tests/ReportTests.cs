@@ -34,19 +34,35 @@ namespace TextileMillProject.Tests
             Assert.Equal(4, lines.Length);
         }
 
+        /// <summary>The text of the message box that action shows.</summary>
+        static string Said(Action action)
+        {
+            string said = null;
+            SqlServerFixture.WithDialogs(action, dialog =>
+            {
+                // The message box keeps its text in a field of its own.
+                said = string.Join(" ", dialog.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(dialog)));
+                dialog.Close();
+            });
+            return said;
+        }
+
         [Fact]
         public void AReportWithNoMatchSaysSo()
         {
-            string said = null;
-            SqlServerFixture.WithDialogs(() => new SumPriyom(SumPriyom.ReportType.Party, new[] { "999999" }, new DataSetDop().Model),
-                dialog =>
-                {
-                    // The message box keeps its text in a field of its own.
-                    said = string.Join(" ", dialog.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(dialog)));
-                    dialog.Close();
-                });
-            Assert.Contains("По данным критериям ничего не найдено!", said);
+            Assert.Contains("По данным критериям ничего не найдено!", Said(() => new SumPriyom(SumPriyom.ReportType.Party, new[] { "999999" }, new DataSetDop().Model)));
+        }
+
+        [Fact]
+        public void ATickedEmptyBatchMatchesNothing()
+        {
+            var form = new FormMain();
+            form.Show();
+            Find<Button>(form, "btnReport").PerformClick();
+            Find<CheckBox>(form, "chbParty").Checked = true;
+            Assert.Contains("По данным критериям ничего не найдено!", Said(() => Find<Button>(form, "btnReportPr").PerformClick()));
+            form.Close();
         }
 
         [Fact]

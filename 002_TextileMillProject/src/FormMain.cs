@@ -199,6 +199,8 @@ namespace TextileMillProject
         /// </summary>
         private void btnReportPr_Click(object sender, EventArgs e)
         {
+            if (CriteriaMatchNothing(true))
+                return;
             var criteria = new System.Collections.Generic.List<string>();
             if (chbDate.Checked)
                 criteria.AddRange(new[] { dtpFrom.Value.Date.ToString(CultureInfo.CurrentCulture), dtpTo.Value.Date.ToString(CultureInfo.CurrentCulture) });
@@ -217,8 +219,23 @@ namespace TextileMillProject
         /// </summary>
         private void btnReportDay_Click(object sender, EventArgs e)
         {
+            if (CriteriaMatchNothing(false))
+                return;
             DateTime[] range = chbDate.Checked ? new[] { dtpFrom.Value.Date, dtpTo.Value.Date } : new DateTime[0];
             new SumPriyom(range, chbModel.Checked ? cbxModel.SelectedValue.ToString() : null, dsDop.Model);
+        }
+
+        /// <summary>
+        /// A ticked model with none chosen, or a ticked batch that is not a number, matches
+        /// nothing: the reports' own message says so, and no report is built.
+        /// </summary>
+        private bool CriteriaMatchNothing(bool withParty)
+        {
+            int party;
+            if ((!chbModel.Checked || cbxModel.SelectedValue != null) && (!withParty || !chbParty.Checked || int.TryParse(tbxParty.Text, out party)))
+                return false;
+            MessageBox.Show("По данным критериям ничего не найдено!");
+            return true;
         }
 
         protected override void Dispose(bool disposing)
