@@ -37,6 +37,10 @@ CREATE TABLE [Razmer] (
 )
 GO
 
+-- The sizes the cutting table counts (S, M, L, XL, XXL).
+INSERT INTO [Razmer] ([Razmer]) VALUES ('S'), ('M'), ('L'), ('XL'), ('XXL')
+GO
+
 CREATE TABLE [Заказчик] (
     [IDZakazchik] int IDENTITY(1,1) PRIMARY KEY,
     [Фамилия] nvarchar(50),
@@ -349,6 +353,71 @@ CREATE TABLE [Report_Day] (
     [gtiAll] int,
     [IsActive] bit
 )
+GO
+
+-- The production stages hand their output on to the next stage's row of the same batch and
+-- model: what is cut (Количество) is received by sorting, and what a stage hands over (Sdal,
+-- with its grades) by the next one, in the order sorting, sewing, cleaning, ironing, packing,
+-- finished goods. The receiving row is made when it is not there yet; its remainders are left
+-- to the program to compute.
+CREATE TRIGGER [PrKroy_Handover] ON [PrKroy] AFTER INSERT, UPDATE AS
+UPDATE [PrSortirovka] SET [Priyom] = i.[Количество]
+FROM inserted i
+WHERE i.[Количество] > 0 AND COALESCE([PrSortirovka].[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE([PrSortirovka].[IDModel], 0) = COALESCE(i.[IDModel], 0);
+INSERT INTO [PrSortirovka] ([NumPartiya], [Дата], [IDZakazchik], [IDModel], [IDColor], [Priyom])
+SELECT i.[NumPartiya], i.[Дата], i.[IDZakazchik], i.[IDModel], i.[IDColor], i.[Количество]
+FROM inserted i
+WHERE i.[Количество] > 0 AND NOT EXISTS (SELECT 1 FROM [PrSortirovka] n WHERE COALESCE(n.[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE(n.[IDModel], 0) = COALESCE(i.[IDModel], 0));
+GO
+
+CREATE TRIGGER [PrSortirovka_Handover] ON [PrSortirovka] AFTER INSERT, UPDATE AS
+UPDATE [PrShveya] SET [Priyom] = i.[Sdal], [ISort] = i.[ISortOtp], [IISort] = i.[IISortOtp], [Brak] = i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND COALESCE([PrShveya].[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE([PrShveya].[IDModel], 0) = COALESCE(i.[IDModel], 0);
+INSERT INTO [PrShveya] ([NumPartiya], [Дата], [IDZakazchik], [IDModel], [IDRazmer], [IDColor], [Priyom], [ISort], [IISort], [Brak])
+SELECT i.[NumPartiya], i.[Дата], i.[IDZakazchik], i.[IDModel], i.[IDRazmer], i.[IDColor], i.[Sdal], i.[ISortOtp], i.[IISortOtp], i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND NOT EXISTS (SELECT 1 FROM [PrShveya] n WHERE COALESCE(n.[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE(n.[IDModel], 0) = COALESCE(i.[IDModel], 0));
+GO
+
+CREATE TRIGGER [PrShveya_Handover] ON [PrShveya] AFTER INSERT, UPDATE AS
+UPDATE [PrChistka] SET [Priyom] = i.[Sdal], [ISort] = i.[ISortOtp], [IISort] = i.[IISortOtp], [Brak] = i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND COALESCE([PrChistka].[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE([PrChistka].[IDModel], 0) = COALESCE(i.[IDModel], 0);
+INSERT INTO [PrChistka] ([NumPartiya], [Дата], [IDZakazchik], [IDModel], [IDRazmer], [IDColor], [Priyom], [ISort], [IISort], [Brak])
+SELECT i.[NumPartiya], i.[Дата], i.[IDZakazchik], i.[IDModel], i.[IDRazmer], i.[IDColor], i.[Sdal], i.[ISortOtp], i.[IISortOtp], i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND NOT EXISTS (SELECT 1 FROM [PrChistka] n WHERE COALESCE(n.[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE(n.[IDModel], 0) = COALESCE(i.[IDModel], 0));
+GO
+
+CREATE TRIGGER [PrChistka_Handover] ON [PrChistka] AFTER INSERT, UPDATE AS
+UPDATE [PrGladilnaya] SET [Priyom] = i.[Sdal], [ISort] = i.[ISortOtp], [IISort] = i.[IISortOtp], [Brak] = i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND COALESCE([PrGladilnaya].[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE([PrGladilnaya].[IDModel], 0) = COALESCE(i.[IDModel], 0);
+INSERT INTO [PrGladilnaya] ([NumPartiya], [Дата], [IDZakazchik], [IDModel], [IDRazmer], [IDColor], [Priyom], [ISort], [IISort], [Brak])
+SELECT i.[NumPartiya], i.[Дата], i.[IDZakazchik], i.[IDModel], i.[IDRazmer], i.[IDColor], i.[Sdal], i.[ISortOtp], i.[IISortOtp], i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND NOT EXISTS (SELECT 1 FROM [PrGladilnaya] n WHERE COALESCE(n.[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE(n.[IDModel], 0) = COALESCE(i.[IDModel], 0));
+GO
+
+CREATE TRIGGER [PrGladilnaya_Handover] ON [PrGladilnaya] AFTER INSERT, UPDATE AS
+UPDATE [PrUpakovka] SET [Priyom] = i.[Sdal], [ISort] = i.[ISortOtp], [IISort] = i.[IISortOtp], [Brak] = i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND COALESCE([PrUpakovka].[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE([PrUpakovka].[IDModel], 0) = COALESCE(i.[IDModel], 0);
+INSERT INTO [PrUpakovka] ([NumPartiya], [Дата], [IDZakazchik], [IDModel], [IDRazmer], [IDColor], [Priyom], [ISort], [IISort], [Brak])
+SELECT i.[NumPartiya], i.[Дата], i.[IDZakazchik], i.[IDModel], i.[IDRazmer], i.[IDColor], i.[Sdal], i.[ISortOtp], i.[IISortOtp], i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND NOT EXISTS (SELECT 1 FROM [PrUpakovka] n WHERE COALESCE(n.[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE(n.[IDModel], 0) = COALESCE(i.[IDModel], 0));
+GO
+
+CREATE TRIGGER [PrUpakovka_Handover] ON [PrUpakovka] AFTER INSERT, UPDATE AS
+UPDATE [GotIzdeliya] SET [Priyom] = i.[Sdal], [ISort] = i.[ISortOtp], [IISort] = i.[IISortOtp], [Brak] = i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND COALESCE([GotIzdeliya].[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE([GotIzdeliya].[IDModel], 0) = COALESCE(i.[IDModel], 0);
+INSERT INTO [GotIzdeliya] ([NumPartiya], [Дата], [IDZakazchik], [IDModel], [IDRazmer], [IDColor], [Priyom], [ISort], [IISort], [Brak])
+SELECT i.[NumPartiya], i.[Дата], i.[IDZakazchik], i.[IDModel], i.[IDRazmer], i.[IDColor], i.[Sdal], i.[ISortOtp], i.[IISortOtp], i.[BrakOtp]
+FROM inserted i
+WHERE i.[Sdal] > 0 AND NOT EXISTS (SELECT 1 FROM [GotIzdeliya] n WHERE COALESCE(n.[NumPartiya], 0) = COALESCE(i.[NumPartiya], 0) AND COALESCE(n.[IDModel], 0) = COALESCE(i.[IDModel], 0));
 GO
 
 CREATE VIEW [ColorsV] AS SELECT [IDColor], [Color] AS [Наименование] FROM [Colors]

@@ -29,5 +29,32 @@ namespace TextileMillProject.Tests
             Assert.Equal(new DateTime(2026, 12, 1), saved.Дата);
             Assert.Equal(0, saved.Количество);
         }
+
+        [Fact]
+        public void SavedStagesHandTheirOutputToTheNextStage()
+        {
+            var ds = new DataSetMain();
+            new UpdatingInsertingDeleting(ds, new DataSetDop(), new DataSetViews());
+            var cut = ds.PrKroy.NewPrKroyRow();
+            cut.NumPartiya = 601;
+            cut.Количество = 35;
+            ds.PrKroy.AddPrKroyRow(cut);
+            new PrKroyTableAdapter().Update(ds.PrKroy);
+
+            new PrSortirovkaTableAdapter().Fill(ds.PrSortirovka);
+            var sorted = ds.PrSortirovka.Rows.Cast<DataSetMain.PrSortirovkaRow>().Single(r => r.NumPartiya == 601);
+            Assert.Equal(35, sorted.Priyom);
+            sorted.ISort = 30;
+            sorted.IISort = 5;
+            sorted.Sdal = 30;
+            sorted.ISortOtp = 25;
+            sorted.IISortOtp = 5;
+            sorted.BrakOtp = 0;
+            new PrSortirovkaTableAdapter().Update(ds.PrSortirovka);
+
+            new PrShveyaTableAdapter().Fill(ds.PrShveya);
+            var sewn = ds.PrShveya.Rows.Cast<DataSetMain.PrShveyaRow>().Single(r => r.NumPartiya == 601);
+            Assert.Equal(new[] { 30, 25, 5, 0 }, new[] { sewn.Priyom, sewn.ISort, sewn.IISort, sewn.Brak });
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace TextileMillProject.Tests
         {
             int model = Convert.ToInt32(Sql("INSERT INTO Model (Model) VALUES ('Жилет'); SELECT SCOPE_IDENTITY()"));
             Sql("INSERT INTO PrKroy (NumPartiya, IDModel, Дата, Количество) VALUES (7001, " + model + ", '2026-12-01 00:00:00.000', 40)");
-            Sql("INSERT INTO PrSortirovka (NumPartiya, IDModel, Priyom) VALUES (7001, " + model + ", 35)");
+            Sql("UPDATE PrSortirovka SET Priyom = 35 WHERE NumPartiya = 7001");
 
             new SumPriyom(SumPriyom.ReportType.Model, new[] { model.ToString() }, new DataSetDop().Model);
 

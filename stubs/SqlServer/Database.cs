@@ -36,11 +36,27 @@ class Database
             if (batch.Trim().Length == 0)
                 continue;
             var procedure = Regex.Match(batch, @"^(?:\s*--[^\n]*\n)*\s*CREATE\s+PROC(?:EDURE)?\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?\s+AS\s+(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+            var trigger = Regex.Match(batch, @"^(?:\s*--[^\n]*\n)*\s*CREATE\s+TRIGGER\s+\[?(\w+)\]?\s+ON\s+\[?(\w+)\]?\s+AFTER\s+([\w\s,]+?)\s+AS\s+(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
             if (procedure.Success)
                 Run("INSERT INTO __procedures VALUES (@name, @body)", new Dictionary<string, object> { ["@name"] = procedure.Groups[1].Value, ["@body"] = procedure.Groups[2].Value });
+            else if (trigger.Success)
+                CreateTriggers(trigger.Groups[1].Value, trigger.Groups[2].Value, trigger.Groups[3].Value, trigger.Groups[4].Value);
             else
                 Run(batch, null);
         }
+    }
+
+    /// <summary>
+    /// SQL Server's trigger, which runs once a statement over the pseudo-table inserted, as one
+    /// SQLite row trigger for each of its events, in which inserted is the new row.
+    /// </summary>
+    void CreateTriggers(string name, string table, string events, string body)
+    {
+        var columns = RunStatement("SELECT name FROM pragma_table_info(@table)", new Dictionary<string, object> { ["@table"] = table }).Rows;
+        string inserted = "(SELECT " + string.Join(", ", columns.Select(c => $"NEW.[{c[0]}] AS [{c[0]}]")) + ")";
+        body = Regex.Replace(Translate(body).Trim().TrimEnd(';'), @"\binserted\b", inserted, RegexOptions.IgnoreCase);
+        foreach (string verb in events.Split(',').Select(e => e.Trim()))
+            RunStatement($"CREATE TRIGGER [{name}_{verb}] AFTER {verb} ON [{table}] FOR EACH ROW BEGIN {body}; END", null);
     }
 
     /// <summary>Runs a batch, or the body of the procedure that EXEC or an RPC names.</summary>
