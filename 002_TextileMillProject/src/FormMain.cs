@@ -231,8 +231,9 @@ namespace TextileMillProject
         /// </summary>
         private bool CriteriaMatchNothing(bool withParty)
         {
-            int party;
-            if ((!chbModel.Checked || cbxModel.SelectedValue != null) && (!withParty || !chbParty.Checked || int.TryParse(tbxParty.Text, out party)))
+            bool noModel = chbModel.Checked && cbxModel.SelectedValue == null;
+            bool badParty = withParty && chbParty.Checked && !int.TryParse(tbxParty.Text, out _);
+            if (!noModel && !badParty)
                 return false;
             MessageBox.Show("По данным критериям ничего не найдено!");
             return true;
