@@ -55,6 +55,7 @@ namespace TextileMillProject.Tests
             new PrShveyaTableAdapter().Fill(ds.PrShveya);
             var sewn = ds.PrShveya.Rows.Cast<DataSetMain.PrShveyaRow>().Single(r => r.NumPartiya == 601);
             Assert.Equal(new[] { 30, 25, 5, 0 }, new[] { sewn.Priyom, sewn.ISort, sewn.IISort, sewn.Brak });
+            Assert.Equal(0, ds.PrShveya.NewPrShveyaRow().Priyom);
         }
     }
 }

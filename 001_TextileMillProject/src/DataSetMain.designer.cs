@@ -1422,6 +1422,7 @@ namespace TextileMillProject {
                 this.columnIDShveya.AllowDBNull = false;
                 this.columnIDShveya.ReadOnly = true;
                 this.columnIDShveya.Unique = true;
+                this.columnPriyom.DefaultValue = ((object)(0));
                 this.columnISort.DefaultValue = ((object)(0));
                 this.columnIISort.DefaultValue = ((object)(0));
                 this.columnBrak.DefaultValue = ((object)(0));
@@ -2185,6 +2186,7 @@ namespace TextileMillProject {
                 this.columnIDGladilnaya.AllowDBNull = false;
                 this.columnIDGladilnaya.ReadOnly = true;
                 this.columnIDGladilnaya.Unique = true;
+                this.columnPriyom.DefaultValue = ((object)(0));
                 this.columnISort.DefaultValue = ((object)(0));
                 this.columnIISort.DefaultValue = ((object)(0));
                 this.columnBrak.DefaultValue = ((object)(0));
