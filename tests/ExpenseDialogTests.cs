@@ -91,6 +91,26 @@ namespace TextileMillProject.Tests
         }
 
         [Fact]
+        public void AFilterThatListsNoBatchClosesTheExpenseGrid()
+        {
+            int customer = Convert.ToInt32(Sql("INSERT INTO Заказчик (Фамилия, Имя) VALUES ('Ким', 'Анна'); SELECT SCOPE_IDENTITY()"));
+            int model = Convert.ToInt32(Sql("INSERT INTO Model (Model) VALUES ('Пальто'); SELECT SCOPE_IDENTITY()"));
+            Sql("INSERT INTO [Приход полотна] (NumPartiyaVneshniy, КГ, IDZakazchik) VALUES (5503, 10, " + customer + ")");
+            bool[] open = new bool[2];
+            WithDialog(form =>
+            {
+                Find<ListBox>(form, "lbxZakazchik").SelectedValue = customer;
+                Find<ListBox>(form, "lbxModel").SelectedValue = model;
+                Find<CheckBox>(form, "chbZak").Checked = false;
+                open[0] = Find<DataGridView>(form, "dgvRasxod").Enabled;
+                Find<CheckBox>(form, "chbModel").Checked = false;
+                open[1] = Find<DataGridView>(form, "dgvRasxod").Enabled;
+                Find<Button>(form, "btnCancel").PerformClick();
+            });
+            Assert.Equal(new[] { true, false }, open);
+        }
+
+        [Fact]
         public void TheNameFilterStaysAfterSwitchingTabs()
         {
             Sql("INSERT INTO Aksessuar (Наименование, Количество) VALUES ('Молнии', 10), ('Нитки', 20)");

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using TextileMillProject.DopClasses;
 using Xunit;
@@ -68,6 +69,8 @@ namespace TextileMillProject.Tests
             Sql("INSERT INTO [Приход полотна] (NumPartiyaVneshniy) VALUES (4403)");
             Sql("INSERT INTO PrKroy (NumPartiya) VALUES (901)");
             Sql("INSERT INTO PrSortirovka (NumPartiya) VALUES (902)");
+            Sql("INSERT INTO PrKroy ([Количество слоев]) VALUES (903)");
+            Sql("INSERT INTO ЗаказыПриём (Выполнено) VALUES (904)");
             var form = Open();
             Find<Button>(form, "btnProizvodtstvo").PerformClick();
             Find<Button>(form, "btnKroy").PerformClick();
@@ -76,6 +79,11 @@ namespace TextileMillProject.Tests
                 row.Cells[size[0]].Value = int.Parse(size[1]);
             Edited(form, row.Index, "XXL");
             Assert.Equal(50, Stored(row, "Количество"));
+            row = RowOf(form, "Количество слоев", 903);
+            row.Cells["S"].Value = 7;
+            Edited(form, row.Index, "S");
+            Assert.Equal(7, Stored(row, "Количество"));
+            Sql("DELETE FROM PrKroy WHERE NumPartiya IS NULL");
 
             Find<Button>(form, "btnSortirovka").PerformClick();
             row = RowOf(form, "NumPartiya", 902);
@@ -84,6 +92,9 @@ namespace TextileMillProject.Tests
             row.Cells["Priyom"].Value = 100;
             Edited(form, row.Index, "Priyom");
             Assert.Equal(85, Stored(row, "ISort"));
+            row.Cells["Brak"].Value = 7;
+            Edited(form, row.Index, "Brak");
+            Assert.Equal(7, Stored(row, "BrakOst"));
 
             Find<Button>(form, "btnSklad").PerformClick();
             Find<Button>(form, "btnPolotnoP").PerformClick();
@@ -93,6 +104,29 @@ namespace TextileMillProject.Tests
             Edited(form, row.Index, "КГ");
             Assert.Equal(100.0, Stored(row, "Сумма"));
 
+            Find<Button>(form, "btnZakaz").PerformClick();
+            Find<Button>(form, "btnZakaziPriyom").PerformClick();
+            row = RowOf(form, "Выполнено", 904);
+            row.Cells["Штук"].Value = 910;
+            Edited(form, row.Index, "Штук");
+            Assert.Equal(6, Stored(row, "Остаток"));
+
+            form.Close();
+        }
+
+        [Fact]
+        public void AStageTableIsColouredOnTheGridsThread()
+        {
+            Sql("INSERT INTO PrShveya (NumPartiya, Ostatok) VALUES (905, 3), (906, 0)");
+            var form = Open();
+            Find<Button>(form, "btnProizvodtstvo").PerformClick();
+            Find<Button>(form, "btnShveya").PerformClick();
+            DataGridViewCell left = RowOf(form, "NumPartiya", 905).Cells["Ostatok"];
+            Thread.Sleep(300);
+            Assert.True(left.Style.BackColor.IsEmpty);
+            for (int i = 0; i < 50 && left.Style.BackColor.IsEmpty; i++, Thread.Sleep(20))
+                Application.DoEvents();
+            Assert.Equal(System.Drawing.Color.FromArgb(200, 7, 75), left.Style.BackColor);
             form.Close();
         }
 

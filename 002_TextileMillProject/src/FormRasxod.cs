@@ -122,6 +122,7 @@ namespace TextileMillProject
             this.ds.RasPolotna.TableNewRow += new DataTableNewRowEventHandler(Ras_TableNewRow);
             ds.RasAksessuari.TableNewRow += new DataTableNewRowEventHandler(Ras_TableNewRow);
             ds.RasZapchasti.TableNewRow += new DataTableNewRowEventHandler(Ras_TableNewRow);
+            dvMain.ListChanged += new System.ComponentModel.ListChangedEventHandler(dvMain_ListChanged);
 
             // The first tab added is RasPolotna, so its column layout and filter must be applied
             // here; no tab change event fires for the initial tab.
@@ -149,6 +150,14 @@ namespace TextileMillProject
                     e.Row["IDProizvodstvo"] = lbxPrZap.SelectedValue;
                     break;
             }
+        }
+        /// <summary>
+        /// A filter or tab that leaves the left grid without batches closes the expense grid, as
+        /// its rows need a current batch.
+        /// </summary>
+        private void dvMain_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            dgvRasxod.Enabled = dvMain.Count != 0;
         }
         /// <summary>
         /// Changing a view's Table regenerates the grid columns, so every column tweak in a case

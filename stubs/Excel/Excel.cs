@@ -115,6 +115,7 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public object Style { get; set; } = new Style();
+        public Font Font { get; } = new Font();
         public object ColumnWidth { get; set; }
 
         /// <summary>An array fills the range's cells row by row, left to right.</summary>

@@ -350,10 +350,9 @@ namespace TextileMillProject.DopClasses
 			// Once the width reaches 0 or below, the remaining ticks only advance count.
 			if (this.Width > 0)
 			{
-				// The amount removed grows with each tick. With a step of 25 and a start width of
-				// 200, tick 1 removes 25 (200 → 175), tick 2 removes 50 (175 → 125), and tick 3
-				// removes 75 (125 → 50).
-				int minW = widthPerStep * count;
+				// Each tick removes the same amount. With a step of 25 and a start width of 200,
+				// tick 1 removes 25 (200 → 175), tick 2 another 25 (175 → 150), and so on to 0.
+				int minW = widthPerStep;
 				this.Size = new System.Drawing.Size(this.Width - minW, this.Height);
 			}
 		}

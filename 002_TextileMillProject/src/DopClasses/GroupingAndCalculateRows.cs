@@ -54,7 +54,10 @@ namespace TextileMillProject.DopClasses
         void GetIndecesKroy(DataTable table, String value)
         {
             // Both sums cover the whole batch, not just the edited row. If either sum is DBNull,
-            // no row of the batch has a value, and the stored percentage is left unchanged.
+            // no row of the batch has a value, and the stored percentage is left unchanged. A row
+            // with no batch number yet belongs to no batch, so nothing is summed for it.
+            if (value == "")
+                return;
             Object accept = table.Compute("Sum([Расход полотна])", "NumPartiya=" + value);                      // расход полотна
             Object refuse = table.Compute("Sum([Отход кг])", "NumPartiya=" + value);
             if (accept == DBNull.Value || refuse == DBNull.Value)
@@ -96,7 +99,9 @@ namespace TextileMillProject.DopClasses
 
             // The order total is the sum of the amounts of all rows in the same batch. It is
             // written as a float into every row of that batch. A zero or empty total leaves those
-            // rows unchanged.
+            // rows unchanged, and a row with no batch yet has no order to total.
+            if (value == "")
+                return;
             Object all = table.Compute("Sum([Сумма])", "Partiya=" + value);
             if (all == DBNull.Value || Convert.ToSingle(all) == 0)
                 return;
@@ -153,8 +158,10 @@ namespace TextileMillProject.DopClasses
                     dgvRow.Cells["Brak"].Value = (int)dgvRow.Cells["Priyom"].Value - ((int)dgvRow.Cells["ISort"].Value + (int)dgvRow.Cells["IISort"].Value);
                     dgvRow.Cells["BrakOst"].Value = (int)dgvRow.Cells["Brak"].Value - (int)dgvRow.Cells["BrakOtp"].Value;
                     break;
-                // Editing defects directly triggers no recalculation.
-                case "Brak": break;
+                // Editing defects directly recomputes only their remainder.
+                case "Brak":
+                    dgvRow.Cells["BrakOst"].Value = (int)dgvRow.Cells["Brak"].Value - (int)dgvRow.Cells["BrakOtp"].Value;
+                    break;
                 case "Sdal":
                     // First grade shipped is derived from the handed-over total minus the other
                     // two shipped amounts.
@@ -172,8 +179,10 @@ namespace TextileMillProject.DopClasses
                     dgvRow.Cells["BrakOtp"].Value = (int)dgvRow.Cells["Sdal"].Value - ((int)dgvRow.Cells["ISortOtp"].Value + (int)dgvRow.Cells["IISortOtp"].Value);
                     dgvRow.Cells["BrakOst"].Value = (int)dgvRow.Cells["Brak"].Value - (int)dgvRow.Cells["BrakOtp"].Value;
                     break;
-                // Editing defects shipped directly triggers no recalculation.
-                case "BrakOtp": break;
+                // Editing defects shipped directly recomputes only the defects remainder.
+                case "BrakOtp":
+                    dgvRow.Cells["BrakOst"].Value = (int)dgvRow.Cells["Brak"].Value - (int)dgvRow.Cells["BrakOtp"].Value;
+                    break;
             }
 
         }

@@ -116,7 +116,8 @@ namespace TextileMillProject.DopClasses
         }
     }
     /// <summary>
-    /// Starts the grid colouring on its own thread as soon as the object is constructed.
+    /// Starts the grid colouring on its own thread as soon as the object is constructed. The rows
+    /// belong to the grid's thread, so that thread is handed the colouring itself.
     /// </summary>
     class PaintingTh
     {
@@ -131,6 +132,11 @@ namespace TextileMillProject.DopClasses
             if (obj is DataGridView)
             {
                 DataGridView dgv = obj as DataGridView;
+                if (dgv.InvokeRequired)
+                {
+                    dgv.BeginInvoke(new ParameterizedThreadStart(ChangeColorRowsAndCells), obj);
+                    return;
+                }
                 PaintColorRows paintRow = new PaintColorRows();
                 foreach (DataGridViewRow dgvRow in dgv.Rows)
                 {

@@ -62,7 +62,7 @@ namespace TextileMillProject.RepClasses
                                                                                 (rangeStrArray[1] + countOfRowWithoutColumns));
                 Excel::Style style = (Excel::Style)headerRange.Style;
                 headerRange.ColumnWidth = 15;
-                Excel::Font fontHeader = style.Font;
+                Excel::Font fontHeader = headerRange.Font;
                 Excel::Borders border = style.Borders;
                 fontHeader.Size = 14;
                 fontHeader.Bold = true;

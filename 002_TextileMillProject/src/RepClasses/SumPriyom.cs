@@ -178,6 +178,7 @@ namespace TextileMillProject.RepClasses
                 queryPartiya = queryPartiya == "" ? "NumPartiya=" + dr["NumPartiya"] + " and IDModel=" + dr["IDModel"] : queryPartiya;
                 DataRow newDr = resTbl.NewRow();
                 newDr["Партия"] = dr["NumPartiya"];
+                newDr["Модель"] = dr["IDModel"];
                 newDr["Дата"] = dr["Дата"] != DBNull.Value ? ((DateTime)dr["Дата"]).ToShortDateString() : "N/A";
                 foreach (string tb in tableName)
                 {
