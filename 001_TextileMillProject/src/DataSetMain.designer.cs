@@ -554,37 +554,37 @@ namespace TextileMillProject {
             
             public event GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowChanging {
                 add {
-                    this.n += value;
+                    this.GotIzdeliyaRowChangingEvent += value;
                 }
                 remove {
-                    this.n -= value;
+                    this.GotIzdeliyaRowChangingEvent -= value;
                 }
             }
             
             public event GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowChanged {
                 add {
-                    this.o += value;
+                    this.GotIzdeliyaRowChangedEvent += value;
                 }
                 remove {
-                    this.o -= value;
+                    this.GotIzdeliyaRowChangedEvent -= value;
                 }
             }
             
             public event GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowDeleting {
                 add {
-                    this.p += value;
+                    this.GotIzdeliyaRowDeletingEvent += value;
                 }
                 remove {
-                    this.p -= value;
+                    this.GotIzdeliyaRowDeletingEvent -= value;
                 }
             }
             
             public event GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowDeleted {
                 add {
-                    this.q += value;
+                    this.GotIzdeliyaRowDeletedEvent += value;
                 }
                 remove {
-                    this.q -= value;
+                    this.GotIzdeliyaRowDeletedEvent -= value;
                 }
             }
             
@@ -736,32 +736,32 @@ namespace TextileMillProject {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.o != null)) {
-                    this.o(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
+                if ((this.GotIzdeliyaRowChangedEvent != null)) {
+                    this.GotIzdeliyaRowChangedEvent(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.n != null)) {
-                    this.n(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
+                if ((this.GotIzdeliyaRowChangingEvent != null)) {
+                    this.GotIzdeliyaRowChangingEvent(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.q != null)) {
-                    this.q(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
+                if ((this.GotIzdeliyaRowDeletedEvent != null)) {
+                    this.GotIzdeliyaRowDeletedEvent(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.p != null)) {
-                    this.p(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
+                if ((this.GotIzdeliyaRowDeletingEvent != null)) {
+                    this.GotIzdeliyaRowDeletingEvent(this, new GotIzdeliyaRowChangeEvent(((GotIzdeliyaRow)(e.Row)), e.Action));
                 }
             }
             
@@ -1534,13 +1534,13 @@ namespace TextileMillProject {
             
             private global::System.Data.DataColumn columnBrakOst;
             
-            private GotIzdeliyaRowChangeEventHandler n;
+            private GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowChangingEvent;
             
-            private GotIzdeliyaRowChangeEventHandler o;
+            private GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowChangedEvent;
             
-            private GotIzdeliyaRowChangeEventHandler p;
+            private GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowDeletingEvent;
             
-            private GotIzdeliyaRowChangeEventHandler q;
+            private GotIzdeliyaRowChangeEventHandler GotIzdeliyaRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GotIzdeliyaDataTable() {
@@ -1732,13 +1732,13 @@ namespace TextileMillProject {
             
             private global::System.Data.DataColumn columnBrakOst;
             
-            private PrChistkaRowChangeEventHandler ad;
+            private PrChistkaRowChangeEventHandler PrChistkaRowChangingEvent;
             
-            private PrChistkaRowChangeEventHandler ae;
+            private PrChistkaRowChangeEventHandler PrChistkaRowChangedEvent;
             
-            private PrChistkaRowChangeEventHandler af;
+            private PrChistkaRowChangeEventHandler PrChistkaRowDeletingEvent;
             
-            private PrChistkaRowChangeEventHandler ag;
+            private PrChistkaRowChangeEventHandler PrChistkaRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PrChistkaDataTable() {
@@ -2224,44 +2224,44 @@ namespace TextileMillProject {
             public event PrChistkaRowChangeEventHandler PrChistkaRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ad += value;
+                    this.PrChistkaRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ad -= value;
+                    this.PrChistkaRowChangingEvent -= value;
                 }
             }
             
             public event PrChistkaRowChangeEventHandler PrChistkaRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ae += value;
+                    this.PrChistkaRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ae -= value;
+                    this.PrChistkaRowChangedEvent -= value;
                 }
             }
             
             public event PrChistkaRowChangeEventHandler PrChistkaRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.af += value;
+                    this.PrChistkaRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.af -= value;
+                    this.PrChistkaRowDeletingEvent -= value;
                 }
             }
             
             public event PrChistkaRowChangeEventHandler PrChistkaRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ag += value;
+                    this.PrChistkaRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ag -= value;
+                    this.PrChistkaRowDeletedEvent -= value;
                 }
             }
             
@@ -2414,32 +2414,32 @@ namespace TextileMillProject {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ae != null)) {
-                    this.ae(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
+                if ((this.PrChistkaRowChangedEvent != null)) {
+                    this.PrChistkaRowChangedEvent(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
+                if ((this.PrChistkaRowChangingEvent != null)) {
+                    this.PrChistkaRowChangingEvent(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ag != null)) {
-                    this.ag(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
+                if ((this.PrChistkaRowDeletedEvent != null)) {
+                    this.PrChistkaRowDeletedEvent(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.af != null)) {
-                    this.af(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
+                if ((this.PrChistkaRowDeletingEvent != null)) {
+                    this.PrChistkaRowDeletingEvent(this, new PrChistkaRowChangeEvent(((PrChistkaRow)(e.Row)), e.Action));
                 }
             }
             
