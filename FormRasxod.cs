@@ -478,7 +478,7 @@ namespace TextileMillProject
             {
                 // New fabric rows are captured before Update, since Update accepts the changes and
                 // afterwards no rows would be marked Added.
-                DataSetRasxod.RasPolotnaDataTable vs = ds.RasPolotna.GetChanges(System.Data.DataRowState.Added) as DataSetRasxod.RasPolotnaDataTable;
+                DataSetRasxod.RasPolotnaDataTable addedRasPolotna = ds.RasPolotna.GetChanges(System.Data.DataRowState.Added) as DataSetRasxod.RasPolotnaDataTable;
 
                 TextileMillProject.DataSetRasxodTableAdapters.RasPolotnaTableAdapter taPrasP = new TextileMillProject.DataSetRasxodTableAdapters.RasPolotnaTableAdapter();
                 TextileMillProject.DataSetRasxodTableAdapters.RasAksessuariTableAdapter taPrasA = new TextileMillProject.DataSetRasxodTableAdapters.RasAksessuariTableAdapter();
@@ -490,7 +490,7 @@ namespace TextileMillProject
 
                 // The cutting records are only touched when fabric rows were added in this
                 // session.
-                if (vs != null)
+                if (addedRasPolotna != null)
                     AddRowsToKroy();
             }
             else
@@ -504,7 +504,7 @@ namespace TextileMillProject
         private void AddRowsToKroy()
         {
             // The object is created only for what its constructor does; no reference is kept.
-            var kst = new DopClasses.RasxodKroyTh(this.dsMain.PrKroy);
+            new DopClasses.RasxodKroyTh(this.dsMain.PrKroy);
         }
 
         private void dgvMain_RowEnter(object sender, DataGridViewCellEventArgs e)

@@ -46,8 +46,7 @@ namespace TextileMillProject.DopClasses
             DataRow[] dr = table.Select(groupingColumn + "=" + valSelecting);
             foreach (DataRow row in dr)
             {
-                DataRow r = row;
-                r[insertingColumn] = value;
+                row[insertingColumn] = value;
             }
             dgv.Invalidate();
         }
@@ -72,12 +71,11 @@ namespace TextileMillProject.DopClasses
             DataRow[] dr = table.Select("NumPartiya = " + value);
             foreach (DataRow row in dr)
             {
-                DataRow r = row;
-                r["Отход %"] = otkhod * 100;
+                row["Отход %"] = otkhod * 100;
             }
             dgv.Invalidate();
         }
-        void GetIndecesKroyModelCount(DataGridViewRow row)     // Считает Crой количество
+        void GetIndecesKroyModelCount(DataGridViewRow row)     // Считает Крой количество
         {
             row.Cells["S"].Value = row.Cells["S"].Value == DBNull.Value ? 0 : row.Cells["S"].Value;
             row.Cells["M"].Value = row.Cells["M"].Value == DBNull.Value ? 0 : row.Cells["M"].Value;
@@ -92,7 +90,7 @@ namespace TextileMillProject.DopClasses
             // The amount is calculated in decimal, so 30 pieces at 12.50 give 375.00. It is only
             // recalculated when both pieces and price are present.
             if (dgvRow.Cells["Штук"].Value != DBNull.Value && dgvRow.Cells["Цена"].Value != DBNull.Value)
-                dgvRow.Cells["Сумма"].Value = (decimal)(int)dgvRow.Cells["Штук"].Value * (decimal)dgvRow.Cells["Цена"].Value;
+                dgvRow.Cells["Сумма"].Value = (int)dgvRow.Cells["Штук"].Value * (decimal)dgvRow.Cells["Цена"].Value;
             // The remainder is pieces ordered minus pieces done, and it can go negative.
             if (dgvRow.Cells["Штук"].Value != DBNull.Value && dgvRow.Cells["Выполнено"].Value != DBNull.Value)
                 dgvRow.Cells["Остаток"].Value = ((int)dgvRow.Cells["Штук"].Value - (int)dgvRow.Cells["Выполнено"].Value);
@@ -110,8 +108,7 @@ namespace TextileMillProject.DopClasses
             DataRow[] dr = table.Select("Partiya = " + value);
             foreach (DataRow row in dr)
             {
-                DataRow r = row;
-                r["Сумма заказа"] = sum;
+                row["Сумма заказа"] = sum;
 
             }
             dgv.Invalidate();

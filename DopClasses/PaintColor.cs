@@ -13,7 +13,7 @@ namespace TextileMillProject.DopClasses
     class PaintColorRows
     {
         private Color[] clrs = {Color.FromArgb(217, 220, 178), Color.FromArgb(106, 193, 222), Color.FromArgb(89, 213, 118), Color.FromArgb(186, 235, 84), Color.FromArgb(222, 194, 145) };
-        private int i = 0; 
+        private int clrIndex = 0; 
         DataGridViewRow rowPrev;
         DataGridViewRow rowCurrent;
         public DataGridViewRow SetRowPrev
@@ -38,32 +38,32 @@ namespace TextileMillProject.DopClasses
             {
                 // Rows that already differ in colour take the previous row's colour. Two rows
                 // still at the same colour (for example both at the default) are both painted
-                // clrs[i] so the band gets a real colour.
+                // clrs[clrIndex] so the band gets a real colour.
                 if (rowCurrent.DefaultCellStyle.BackColor != rowPrev.DefaultCellStyle.BackColor)
                 {
                     rowCurrent.DefaultCellStyle.BackColor = rowPrev.DefaultCellStyle.BackColor;
                 }
                 else
                 {
-                    rowCurrent.DefaultCellStyle.BackColor = clrs[i];
-                    rowPrev.DefaultCellStyle.BackColor = clrs[i];
+                    rowCurrent.DefaultCellStyle.BackColor = clrs[clrIndex];
+                    rowPrev.DefaultCellStyle.BackColor = clrs[clrIndex];
                 }
             } 
             else
             {
-                // A new key value starts a band in clrs[i] unless the previous row already uses
+                // A new key value starts a band in clrs[clrIndex] unless the previous row already uses
                 // it. In that case the index moves on so that neighbouring bands differ.
-                if (rowPrev.DefaultCellStyle.BackColor != clrs[i])
+                if (rowPrev.DefaultCellStyle.BackColor != clrs[clrIndex])
                 {
-                    rowCurrent.DefaultCellStyle.BackColor = clrs[i];
+                    rowCurrent.DefaultCellStyle.BackColor = clrs[clrIndex];
                 }
                 else
                 {
-                    ++i;
+                    ++clrIndex;
                     // Wraps after the last of the five colours: 0,1,2,3,4,0…
-                    if (i == 5)
-                        i = 0;
-                    rowCurrent.DefaultCellStyle.BackColor = clrs[i];
+                    if (clrIndex == clrs.Length)
+                        clrIndex = 0;
+                    rowCurrent.DefaultCellStyle.BackColor = clrs[clrIndex];
                 }             
             }
         }

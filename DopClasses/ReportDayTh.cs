@@ -20,18 +20,18 @@ namespace TextileMillProject.DopClasses
         }
         private void GetTables()
         {
-            // mas and mas1 are parallel: table mas[i] supplies the count stored in the report
-            // column mas1[i]. Both arrays must keep the same order and length.
-            string[] mas = { "PrKroy", "v_Sort", "v_Shv", "v_Chs", "v_Gld", "v_Upk", "v_Gti" };
-            string[] mas1 = { "Крой", "Сортировка", "Швея", "Чистка", "Гладильная", "Упаковка", "Готовые изделия" };
+            // tableName and reportColumn are parallel: table tableName[i] supplies the count stored
+            // in the report column reportColumn[i]. Both arrays must keep the same order and length.
+            string[] tableName = { "PrKroy", "v_Sort", "v_Shv", "v_Chs", "v_Gld", "v_Upk", "v_Gti" };
+            string[] reportColumn = { "Крой", "Сортировка", "Швея", "Чистка", "Гладильная", "Упаковка", "Готовые изделия" };
             DataSet ds = new DataSet();
             DataTable report = new DataTable();
             SqlDataAdapter adap = new SqlDataAdapter();
-            for (int i = 0; i < mas.Length; i++)
+            for (int i = 0; i < tableName.Length; i++)
             {
-                adap.SelectCommand = new SqlCommand("select * from "+mas[i], new SqlConnection(Settings.Default.TextileDBConnectionString1));
-                ds.Tables.Add(new DataTable(mas[i]));
-                adap.Fill(ds, mas[i]);
+                adap.SelectCommand = new SqlCommand("select * from "+tableName[i], new SqlConnection(Settings.Default.TextileDBConnectionString1));
+                ds.Tables.Add(new DataTable(tableName[i]));
+                adap.Fill(ds, tableName[i]);
             }
             // The parameter is added after the loop, so the last select command is reused for the
             // Report_Day queries.
@@ -74,7 +74,7 @@ namespace TextileMillProject.DopClasses
 
                 // Every PrKroy row with a batch and a model yields one report row. Each row holds
                 // per-workshop totals summed over all rows for that batch and model.
-                foreach(DataRow dr in ds.Tables[mas[0]].Rows)
+                foreach(DataRow dr in ds.Tables[tableName[0]].Rows)
                 {
                     if (dr["NumPartiya"] == DBNull.Value || dr["IDModel"]==DBNull.Value)
                         continue;
@@ -82,10 +82,9 @@ namespace TextileMillProject.DopClasses
                     row["Партия"] = dr["NumPartiya"];
                     row["Модель"] = dr["IDModel"];
                     row["Дата"] = DateTime.Now.Date;
-                    for (int i = 0; i < mas.Length; i++)
+                    for (int i = 0; i < tableName.Length; i++)
                     {
-                        int count = SetRow(dr, ds.Tables[mas[i]]);
-                        row[mas1[i]] = count;
+                        row[reportColumn[i]] = SetRow(dr, ds.Tables[tableName[i]]);
                     }
                     // Looks for yesterday's report row for the same batch and model to turn
                     // running totals into daily output.

@@ -100,7 +100,7 @@ namespace TextileMillProject.RepClasses
                 {
                         // Every stage's quantity is summed over the rows that match this cutting
                         // row's batch and model. A stage with no match contributes 0.
-                        int cell = SetRow1(queryPartiya, dataSet.Tables[tb]);
+                        int cell = SumRows(queryPartiya, dataSet.Tables[tb]);
                         switch (tb)
                         {
                             case "PrKroy": newDr["Крой"] = cell; break;
@@ -120,7 +120,7 @@ namespace TextileMillProject.RepClasses
             // is told that nothing was found.
             if (resTbl.Rows.Count != 0)
             {
-                SaveExcel se = new SaveExcel(resTbl);
+                new SaveExcel(resTbl);
                 return;
             }
             MessageBox.Show("По данным критериям ничего не найдено!");
@@ -182,7 +182,7 @@ namespace TextileMillProject.RepClasses
                 newDr["Дата"] = dr["Дата"] != DBNull.Value ? ((DateTime)dr["Дата"]).ToShortDateString() : "N/A";
                 foreach (string tb in tableName)
                 {
-                    int cell = SetRow1(queryPartiya, dataSet.Tables[tb]);
+                    int cell = SumRows(queryPartiya, dataSet.Tables[tb]);
                     switch (tb)
                     {
                         case "PrKroy": newDr["Крой"] = cell; break;
@@ -200,7 +200,7 @@ namespace TextileMillProject.RepClasses
             }
             if (resTbl.Rows.Count != 0)
             {
-                SaveExcel se = new SaveExcel(resTbl);
+                new SaveExcel(resTbl);
                 return;
             }
             MessageBox.Show("По данным критериям ничего не найдено!");
@@ -243,7 +243,7 @@ namespace TextileMillProject.RepClasses
                 adapter.SelectCommand.Parameters.AddWithValue("@model", modelId);
             adapter.SelectCommand.CommandText = selectCommand;
             adapter.Fill(table);
-            SaveExcel se = new SaveExcel(table);
+            new SaveExcel(table);
         }
         /// <summary>
         /// Returns an empty string when the id is not in the model table.
@@ -261,7 +261,7 @@ namespace TextileMillProject.RepClasses
         /// Sums the received column where the table has one, and the quantity column otherwise. Two
         /// matching rows of 40 and 25 give 65, and no matching rows give 0.
         /// </summary>
-        int SetRow1(string query,DataTable table)
+        int SumRows(string query,DataTable table)
         {
             DataRow[] dr = table.Select(query);
             if (dr.Length == 0)
